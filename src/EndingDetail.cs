@@ -43,12 +43,14 @@ public class EndingDetail : MonoBehaviour {
             _nameTextObj_kr.SetActive(true);
             _nameTextObj_gl.SetActive(false);
             _nameTextObj_kr.GetComponent<UILocalize>().key = nameText;
+            _nameTextObj_kr.GetComponent<UILabel>().text = Localization.Get(nameText);
         }
         else
         {
             _nameTextObj_kr.SetActive(false);
             _nameTextObj_gl.SetActive(true);
             _nameTextObj_gl.GetComponent<UILocalize>().key = nameText;
+            _nameTextObj_gl.GetComponent<UILabel>().text = Localization.Get(nameText);
         }
         _amountText.text = "엔딩 본 횟수: " + amountText;
 
