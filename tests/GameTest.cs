@@ -10,8 +10,8 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Each test starts the program afresh, as a new run of the example would: game statics back to
-/// their first values, saves in a temp folder, a fixed random seed, and the printed lines caught.
+/// Each test starts the program afresh in scene 0, as a new run of the example would: game statics
+/// back to their first values, saves in a temp folder, a fixed random seed, the printed lines caught.
 /// </summary>
 public abstract class GameTest : IDisposable
 {
@@ -26,6 +26,7 @@ public abstract class GameTest : IDisposable
         Application.persistentDataPath = saveFolder;
         UnityEngine.Random.InitState(7);
         Scenes.Register();
+        Run("scene 0");
     }
 
     /// <summary>The game's plain static fields as the program starts with them.</summary>
@@ -53,7 +54,10 @@ public abstract class GameTest : IDisposable
     {
         Engine.Reset();
         Engine.Output = Console.WriteLine;
-        Directory.Delete(saveFolder, true);
+        if (Directory.Exists(saveFolder))
+        {
+            Directory.Delete(saveFolder, true);
+        }
     }
 
     protected static void Run(params string[] commands)
@@ -66,7 +70,7 @@ public abstract class GameTest : IDisposable
 
     protected static GameObject Find(string name)
     {
-        return Engine.Objects.First(o => o.name == name);
+        return Engine.Objects.OrderBy(o => !o.activeInHierarchy).First(o => o.name == name);
     }
 
     protected static bool Shown(string name)
@@ -82,6 +86,17 @@ public abstract class GameTest : IDisposable
     protected static string SpriteOf(string name)
     {
         return Find(name).GetComponent<UISprite>().spriteName;
+    }
+
+    /// <summary>Opens a category, adds seven actions with one cost button and starts the week.</summary>
+    protected static void PlanWeek(string category, string costButton)
+    {
+        Run("tap ActionDetailMgr." + category);
+        for (int i = 0; i < 7; i++)
+        {
+            Run("tap ActionDetailMgr." + costButton);
+        }
+        Run("tap ActionDetailMgr.PlanGoBtn");
     }
 
     protected static bool Saved(string key)

@@ -5,7 +5,6 @@ public class SaveTests : GameTest
     [Fact]
     public void GameStateSavedIsLoadedByTheNextRun()
     {
-        Run("scene 0");
         GM.data_Day = 35;
         GM.data_Life = 12;
         GM.data_Charm = 44;

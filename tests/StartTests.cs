@@ -6,7 +6,7 @@ public class StartTests : GameTest
     [Fact]
     public void IntroPassesIntoTheTitleAfterItsTimer()
     {
-        Run("scene 0", "wait 2");
+        Run("wait 2");
         Assert.True(Shown("ci_logo"));
 
         Run("wait 2");
