@@ -15,7 +15,7 @@ namespace UnityEngine
         public static Action<string> Output = Console.WriteLine;
         public static readonly Dictionary<int, Action> Scenes = new Dictionary<int, Action>();
         public static bool QuitRequested;
-        public static int building;
+        internal static int building;
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
@@ -44,7 +44,7 @@ namespace UnityEngine
             get { return objects.FindAll(o => !o.destroyed); }
         }
 
-        public static void Print(string line)
+        internal static void Print(string line)
         {
             Output(line);
         }
@@ -74,7 +74,7 @@ namespace UnityEngine
         }
 
         /// <summary>Builds objects as a scene file would: Awake and OnEnable run once all are wired.</summary>
-        public static void Build(Action builder)
+        internal static void Build(Action builder)
         {
             building++;
             try
