@@ -233,9 +233,7 @@ namespace UnityEngine
 
         internal static GameObject CloneTree(GameObject source, Dictionary<Object, Object> copies)
         {
-            building++;
             var copy = new GameObject(source.name);
-            building--;
             copy.active = source.active;
             copy.transform.localScale = source.transform.localScale;
             copy.transform.localPosition = source.transform.localPosition;
@@ -255,6 +253,7 @@ namespace UnityEngine
             foreach (Transform child in source.transform.children)
             {
                 GameObject childCopy = CloneTree(child.gameObject, copies);
+                // Not awoken before the references are remapped.
                 building++;
                 childCopy.transform.parent = copy.transform;
                 building--;
