@@ -168,7 +168,8 @@ public static class Scenes
         detail._moreGamePop = Sprite("moreGamePop", act, false).gameObject;
 
         GameObject cellObj = Obj("Cell");
-        cellObj.AddComponent<Animator>();
+        // The touch clip's event at its end.
+        cellObj.AddComponent<Animator>().AddEvent("touch", 1f, "DefaultAni");
         CellMgr cell = cellObj.AddComponent<CellMgr>();
         cell.backBg = Sprite("cellBack", cellObj);
         cell.cell1 = Sprite("cell1", cellObj);

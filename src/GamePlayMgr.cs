@@ -58,6 +58,8 @@ public class GamePlayMgr : MonoBehaviour
         adsViewChk = false;
         statResetChk = true;
         statReset_Day_Chk = true;
+        // The saved ending counts, so that an ending reached in this run adds to them.
+        DBMgr.loadData = true;
     }
 
     void Update()
@@ -79,7 +81,8 @@ public class GamePlayMgr : MonoBehaviour
             _gamsuText.text = GM.data_Gamsu.ToString();
         }
 
-        if (statReset_Day_Chk)
+        // ResultPopClose lowers data_Day after the day's result has raised the flag.
+        if (statReset_Day_Chk || _dayText.text != GM.data_Day.ToString())
         {
             statReset_Day_Chk = false;
             _dayText.text = GM.data_Day.ToString();

@@ -136,7 +136,6 @@ public class ContestEndingTests : GameTest
         Assert.False(Program.Run("tap EndingMgr.QuitBtn"));
 
         NewRun();
-        DBMgr.loadData = true;
         Run("scene 2");
         Assert.Equal(4, GM.item_DB[9].AMOUNT);
         Assert.Equal(1, GM.item_DB[2].AMOUNT);

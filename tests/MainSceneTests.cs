@@ -30,6 +30,7 @@ public class MainSceneTests : GameTest
 
         Run("wait 200");
         Assert.Equal(42, GM.data_Day);
+        Assert.Equal("42", Text("day"));
         Assert.Equal(43, GM.data_Life);
         Assert.True(Shown("planner"));
         Assert.False(Shown("resultPop"));
@@ -159,10 +160,12 @@ public class MainSceneTests : GameTest
         Assert.Equal("cell_7", SpriteOf("cell1"));
         GM.data_Clean = 100;
 
+        GM.data_Hungry = 20;
         Run("tap CellMgr.CellTouch");
         Assert.Contains(SpriteOf("cell1"), new[] { "cell_9", "cell_11", "cell_13" });
+        Run("wait 2");
+        Assert.Equal("cell_5", SpriteOf("cell1"));
 
-        Run("tap CellMgr.DefaultAni");
         PlanWeek("CleanPopOpen", "ActionBtn2");
         Run("wait 0.05");
         Assert.Equal("cell_washing2_1", SpriteOf("cell1"));

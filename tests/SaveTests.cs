@@ -26,7 +26,7 @@ public class SaveTests : GameTest
     }
 
     [Fact]
-    public void EndingCountsSavedAreLoadedOnRequest()
+    public void EndingCountsSavedAreLoadedWhenTheNextRunEntersTheMainScene()
     {
         Run("scene 2");
         GM.item_DB[5].AMOUNT = 3;
@@ -34,10 +34,9 @@ public class SaveTests : GameTest
         DBMgr.saveData = true;
         Run("wait 0.05");
 
+        UnityEngine.Engine.Reset();
         NewRun();
-        Assert.Equal(0, GM.item_DB[5].AMOUNT);
-        DBMgr.loadData = true;
-        Run("wait 0.05");
+        Run("scene 0", "scene 2");
 
         Assert.Equal(3, GM.item_DB[5].AMOUNT);
         Assert.Equal(1, GM.item_DB[36].AMOUNT);

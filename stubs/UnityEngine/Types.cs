@@ -237,13 +237,29 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>Holds the bools the scripts set; plays nothing. A clip's event is what the host registers with AddEvent.</summary>
     public class Animator : Behaviour
     {
         readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
+        readonly Dictionary<string, (float time, string message)> events = new Dictionary<string, (float, string)>();
+
+        /// <summary>Host side: when the bool turns true, the message goes to the object's scripts after time seconds.</summary>
+        public void AddEvent(string boolName, float time, string message)
+        {
+            events[boolName] = (time, message);
+        }
 
         public void SetBool(string name, bool value)
         {
+            bools.TryGetValue(name, out bool was);
             bools[name] = value;
+            if (value && !was && events.TryGetValue(name, out var clipEvent))
+            {
+                foreach (MonoBehaviour script in gameObject.components.OfType<MonoBehaviour>())
+                {
+                    Engine.Schedule(script, clipEvent.message, clipEvent.time);
+                }
+            }
         }
     }
 
