@@ -162,7 +162,7 @@ public class ActObjMgr : MonoBehaviour
             this.icon.spriteName = "cell_rest3_1";
             this.icon.MakePixelPerfect();
             this.icon.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-            this.nameObj.GetComponent<UILocalize>().key = "Res4";
+            this.nameObj.GetComponent<UILocalize>().key = "Res3";
             this.nameObj.GetComponent<UILabel>().text = Localization.Get(nameObj.GetComponent<UILocalize>().key);
         }
         else if (actiomNum == 44)
@@ -170,7 +170,7 @@ public class ActObjMgr : MonoBehaviour
             this.icon.spriteName = "cell_rest4_1";
             this.icon.MakePixelPerfect();
             this.icon.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-            this.nameObj.GetComponent<UILocalize>().key = "Res3";
+            this.nameObj.GetComponent<UILocalize>().key = "Res4";
             this.nameObj.GetComponent<UILabel>().text = Localization.Get(nameObj.GetComponent<UILocalize>().key);
         }
 

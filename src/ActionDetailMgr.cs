@@ -2926,8 +2926,8 @@ public class ActionDetailMgr : MonoBehaviour {
 				evtPoint_clean-=2;
 				evtPoint_gamsu+=5;
 				evtPoint_int+=3;
-				onePoint_hungry=-3;
-				onePoint_tired=-3;
+				onePoint_hungry=-2;
+				onePoint_tired=-2;
 				onePoint_clean=-2;
 				onePoint_gamsu=5;
 				onePoint_int=3;
@@ -2945,8 +2945,8 @@ public class ActionDetailMgr : MonoBehaviour {
 				evtPoint_clean-=2;
 				evtPoint_gamsu+=4;
 				evtPoint_int+=2;
-				onePoint_hungry=-3;
-				onePoint_tired=-3;
+				onePoint_hungry=-2;
+				onePoint_tired=-2;
 				onePoint_clean=-2;
 				onePoint_gamsu=4;
 				onePoint_int=2;

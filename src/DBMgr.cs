@@ -52,6 +52,7 @@ public class DBMgr : MonoBehaviour
             Byte[] bytes = Convert.FromBase64String(sData);
             MemoryStream memStream = new MemoryStream(bytes);
             BinaryFormatter bFormatter = new BinaryFormatter();
+            bFormatter.Binder = new SaveTypeBinder();
             saveGDB_Old = (Dictionary<int, ItemInfo>)bFormatter.Deserialize(memStream);
 
 
@@ -72,6 +73,7 @@ public class DBMgr : MonoBehaviour
             Byte[] bytes = Convert.FromBase64String(sData);
             MemoryStream memStream = new MemoryStream(bytes);
             BinaryFormatter bFormatter = new BinaryFormatter();
+            bFormatter.Binder = new SaveTypeBinder();
             saveGDB_Test = (Dictionary<int, ItemInfo>)bFormatter.Deserialize(memStream);
 
             for (int i = 1; i < 37; i++)

@@ -20,6 +20,7 @@ public class DataManager : MonoBehaviour
             Byte[] bytes = Convert.FromBase64String(sData);
             MemoryStream memStream = new MemoryStream(bytes);
             BinaryFormatter bFormatter = new BinaryFormatter();
+            bFormatter.Binder = new SaveTypeBinder();
             SaveInfo thisData = (SaveInfo)bFormatter.Deserialize(memStream);
 
             GM.data_Day = thisData.save_Day;

@@ -88,9 +88,25 @@ public class MainSceneTests : GameTest
         Assert.False(Shown("restPop"));
         Assert.Equal(100, GM.menuChk);
 
+        Run("tap ActionDetailMgr.RestPopOpen", "tap ActionDetailMgr.ActionBtn3", "tap ActionDetailMgr.ActionBtn4",
+            "tap ActionDetailMgr.RestPopOpen");
+        Assert.Equal(new[] { "Spa day", "Holiday" }, Engine()
+            .Where(o => o.name == "actionName" && o.activeInHierarchy).Select(o => o.GetComponent<UILabel>().text));
         PlanWeek("RestPopOpen", "ActionBtn1");
         Run("tap ActionDetailMgr.EatPopOpen");
         Assert.False(Shown("eatPop"));
+    }
+
+    [Fact]
+    public void DayResultCountsWhatTheDayTookFromTheStats()
+    {
+        Run("scene 2");
+        PlanWeek("CulturePopOpen", "ActionBtn3");
+        Run("wait 32");
+
+        Assert.Equal("Satiety", Text("stat1"));
+        Assert.Equal((GM.data_Hungry - 100).ToString(), Text("stat1Point"));
+        Assert.Equal((GM.data_Tired - 100).ToString(), Text("stat2Point"));
     }
 
     [Fact]

@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
 
 public class SaveTests : GameTest
@@ -41,5 +46,21 @@ public class SaveTests : GameTest
         Assert.Equal(3, GM.item_DB[5].AMOUNT);
         Assert.Equal(1, GM.item_DB[36].AMOUNT);
         Assert.Equal(0, GM.item_DB[6].AMOUNT);
+    }
+
+    [Fact]
+    public void SaveHoldingATypeTheGameNeverSavesIsRefused()
+    {
+        MemoryStream stream = new MemoryStream();
+#pragma warning disable SYSLIB0011
+        new BinaryFormatter().Serialize(stream, new List<int> { 35 });
+#pragma warning restore SYSLIB0011
+        UnityEngine.PlayerPrefs.SetString("ThisCellSave", Convert.ToBase64String(stream.ToArray()));
+        UnityEngine.PlayerPrefs.Save();
+
+        UnityEngine.Engine.Reset();
+        NewRun();
+
+        Assert.Throws<SerializationException>(() => Run("scene 0"));
     }
 }
