@@ -428,8 +428,7 @@ public class CellMgr : MonoBehaviour
     {
         if (cellStatChk == 0)
         {
-            int _tmp = Random.Range(1, 4);
-            cellTouch = _tmp;
+            cellTouch = Random.Range(1, 4);
             aniTouchChk = true;
         }
     }

@@ -89,7 +89,6 @@ public class DBMgr : MonoBehaviour
 
     void SaveData()
     {
-        saveGDB_Test = new Dictionary<int, ItemInfo>();
         saveGDB_Test = GM.item_DB;
 
         BinaryFormatter bFormatter = new BinaryFormatter();
