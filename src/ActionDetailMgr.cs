@@ -110,7 +110,7 @@ public class ActionDetailMgr : MonoBehaviour {
 
 	//신속처리
 	bool quickActionChk;
-	float qucikTimer;
+	float quickTimer;
 
 	//공짜동영상 결과값
 	public static bool tvViewSuccesChk;
@@ -167,7 +167,7 @@ public class ActionDetailMgr : MonoBehaviour {
 		stat4Text.text=string.Empty;
 		stat5Text.text=string.Empty;
 		succesText.text=string.Empty;
-		qucikTimer=0;
+		quickTimer=0;
 		// actionClockTimer is the fill drained per second. At 0.033 a full clock (1.0) empties in
 		// about 1 / 0.033 ≈ 30 seconds. That gives roughly ten 3-second ticks, of which only the
 		// first four change stats because evtCountChk stops at 4.
@@ -1085,12 +1085,12 @@ public class ActionDetailMgr : MonoBehaviour {
 
 		//신속하게 터치이벤트 발생시
 		if(quickActionChk){
-			qucikTimer+=Time.deltaTime;
+			quickTimer+=Time.deltaTime;
 			// The quick window lasts 3 seconds from the latest tap, because QuickActionTouch
-			// zeroes qucikTimer on every tap. Afterwards both rates return to their Start values.
-			if(qucikTimer>3){
+			// zeroes quickTimer on every tap. Afterwards both rates return to their Start values.
+			if(quickTimer>3){
 				quickActionChk=false;
-				qucikTimer=0f;
+				quickTimer=0f;
 				actionClockTimer=0.033f;
 				actionQuickTime=1f;
 				TouchTextClose();
@@ -1235,7 +1235,7 @@ public class ActionDetailMgr : MonoBehaviour {
 			actionClockTimer=0.3f;
 			actionQuickTime=3f;
 			quickActionChk=true;
-			qucikTimer=0;
+			quickTimer=0;
 			_touchText.SetActive(true);
 			CellMgr.aniBurnChk=true;
 		}

@@ -11,7 +11,7 @@ public class DBMgr : MonoBehaviour
     public static bool loadData;
     public static bool ableSaveChk;
 
-    Dictionary<int, ItemInfo> saveGDB_Test = new Dictionary<int, ItemInfo>();
+    Dictionary<int, ItemInfo> saveGDB = new Dictionary<int, ItemInfo>();
     Dictionary<int, ItemInfo> saveGDB_Old = new Dictionary<int, ItemInfo>();
 
     void Awake()
@@ -74,13 +74,13 @@ public class DBMgr : MonoBehaviour
             MemoryStream memStream = new MemoryStream(bytes);
             BinaryFormatter bFormatter = new BinaryFormatter();
             bFormatter.Binder = new SaveTypeBinder();
-            saveGDB_Test = (Dictionary<int, ItemInfo>)bFormatter.Deserialize(memStream);
+            saveGDB = (Dictionary<int, ItemInfo>)bFormatter.Deserialize(memStream);
 
             for (int i = 1; i < 37; i++)
             {
-                if (saveGDB_Test[i].AMOUNT > 0)
+                if (saveGDB[i].AMOUNT > 0)
                 {
-                    GM.item_DB[i].AMOUNT = saveGDB_Test[i].AMOUNT;
+                    GM.item_DB[i].AMOUNT = saveGDB[i].AMOUNT;
                 }
             }
             Debug.Log("로드 완료");
@@ -89,12 +89,12 @@ public class DBMgr : MonoBehaviour
 
     void SaveData()
     {
-        saveGDB_Test = GM.item_DB;
+        saveGDB = GM.item_DB;
 
         BinaryFormatter bFormatter = new BinaryFormatter();
         MemoryStream memStream = new MemoryStream();
 
-        bFormatter.Serialize(memStream, saveGDB_Test);
+        bFormatter.Serialize(memStream, saveGDB);
 
         string tmpStr = Convert.ToBase64String(memStream.GetBuffer());
         PlayerPrefs.SetString("MemStr2", tmpStr);
