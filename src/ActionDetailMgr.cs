@@ -1250,7 +1250,7 @@ public class ActionDetailMgr : MonoBehaviour {
 			// The popup opens from the idle state (0), from any other category value (2 to 8) or
 			// after a back-button close (100); any other value is refused. Rewinding the tween
 			// before PlayForward replays the slide-in on every open.
-			if(GM.menuChk==0||GM.menuChk==2||GM.menuChk==3||GM.menuChk==4||GM.menuChk==5||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
+			if(GM.menuChk==GM.MenuChk.None||GM.menuChk==2||GM.menuChk==3||GM.menuChk==4||GM.menuChk==5||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
 				EftSoundMgr.menuSound=true;
 				_eatDtPop.GetComponent<TweenPosition>().ResetToBeginning();
 				_eatDtPop.GetComponent<TweenPosition>().PlayForward();
@@ -1274,7 +1274,7 @@ public class ActionDetailMgr : MonoBehaviour {
 				_playDtPop.SetActive(false);
 				_studyDtPop.SetActive(false);
 				_cleanDtPop.SetActive(false);
-				GM.menuChk=0;
+				GM.menuChk=GM.MenuChk.None;
 				GamePlayMgr.tipStr="Tip1";
 				Invoke("TipTextOff",2f);
 			}
@@ -1285,7 +1285,7 @@ public class ActionDetailMgr : MonoBehaviour {
 	/// </summary>
 	public void TrainingPopOpen(){
 		if(!actioningChk){
-			if(GM.menuChk==0||GM.menuChk==1||GM.menuChk==3||GM.menuChk==4||GM.menuChk==5||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
+			if(GM.menuChk==GM.MenuChk.None||GM.menuChk==1||GM.menuChk==3||GM.menuChk==4||GM.menuChk==5||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
 				EftSoundMgr.menuSound=true;
 				_trainingDtPop.GetComponent<TweenPosition>().ResetToBeginning();
 				_trainingDtPop.GetComponent<TweenPosition>().PlayForward();
@@ -1308,7 +1308,7 @@ public class ActionDetailMgr : MonoBehaviour {
 				_playDtPop.SetActive(false);
 				_studyDtPop.SetActive(false);
 				_cleanDtPop.SetActive(false);
-				GM.menuChk=0;
+				GM.menuChk=GM.MenuChk.None;
 				GamePlayMgr.tipStr="Tip1";
 				Invoke("TipTextOff",2f);
 			}
@@ -1319,7 +1319,7 @@ public class ActionDetailMgr : MonoBehaviour {
 	/// </summary>
 	public void CulturePopOpen(){
 		if(!actioningChk){
-			if(GM.menuChk==0||GM.menuChk==2||GM.menuChk==1||GM.menuChk==4||GM.menuChk==5||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
+			if(GM.menuChk==GM.MenuChk.None||GM.menuChk==2||GM.menuChk==1||GM.menuChk==4||GM.menuChk==5||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
 				EftSoundMgr.menuSound=true;
 				_cultureDtPop.GetComponent<TweenPosition>().ResetToBeginning();
 				_cultureDtPop.GetComponent<TweenPosition>().PlayForward();
@@ -1342,7 +1342,7 @@ public class ActionDetailMgr : MonoBehaviour {
 				_playDtPop.SetActive(false);
 				_studyDtPop.SetActive(false);
 				_cleanDtPop.SetActive(false);
-				GM.menuChk=0;
+				GM.menuChk=GM.MenuChk.None;
 				GamePlayMgr.tipStr="Tip1";
 				Invoke("TipTextOff",2f);
 			}
@@ -1353,7 +1353,7 @@ public class ActionDetailMgr : MonoBehaviour {
 	/// </summary>
 	public void RestPopOpen(){
 		if(!actioningChk){
-			if(GM.menuChk==0||GM.menuChk==2||GM.menuChk==3||GM.menuChk==1||GM.menuChk==5||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
+			if(GM.menuChk==GM.MenuChk.None||GM.menuChk==2||GM.menuChk==3||GM.menuChk==1||GM.menuChk==5||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
 				EftSoundMgr.menuSound=true;
 				_restDtPop.GetComponent<TweenPosition>().ResetToBeginning();
 				_restDtPop.GetComponent<TweenPosition>().PlayForward();
@@ -1377,7 +1377,7 @@ public class ActionDetailMgr : MonoBehaviour {
 				_playDtPop.SetActive(false);
 				_studyDtPop.SetActive(false);
 				_cleanDtPop.SetActive(false);
-				GM.menuChk=0;
+				GM.menuChk=GM.MenuChk.None;
 				Invoke("TipTextOff",2f);
 			}
 		}
@@ -1387,7 +1387,7 @@ public class ActionDetailMgr : MonoBehaviour {
 	/// </summary>
 	public void PlayPopOpen(){
 		if(!actioningChk){
-			if(GM.menuChk==0||GM.menuChk==2||GM.menuChk==3||GM.menuChk==4||GM.menuChk==1||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
+			if(GM.menuChk==GM.MenuChk.None||GM.menuChk==2||GM.menuChk==3||GM.menuChk==4||GM.menuChk==1||GM.menuChk==6||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
 				EftSoundMgr.menuSound=true;
 				_playDtPop.GetComponent<TweenPosition>().ResetToBeginning();
 				_playDtPop.GetComponent<TweenPosition>().PlayForward();
@@ -1410,7 +1410,7 @@ public class ActionDetailMgr : MonoBehaviour {
 				_playDtPop.SetActive(false);
 				_studyDtPop.SetActive(false);
 				_cleanDtPop.SetActive(false);
-				GM.menuChk=0;
+				GM.menuChk=GM.MenuChk.None;
 				GamePlayMgr.tipStr="Tip1";
 				Invoke("TipTextOff",2f);
 			}
@@ -1421,7 +1421,7 @@ public class ActionDetailMgr : MonoBehaviour {
 	/// </summary>
 	public void StudyPopOpen(){
 		if(!actioningChk){
-			if(GM.menuChk==0||GM.menuChk==2||GM.menuChk==3||GM.menuChk==4||GM.menuChk==5||GM.menuChk==1||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
+			if(GM.menuChk==GM.MenuChk.None||GM.menuChk==2||GM.menuChk==3||GM.menuChk==4||GM.menuChk==5||GM.menuChk==1||GM.menuChk==7||GM.menuChk==8||GM.menuChk==100){
 				EftSoundMgr.menuSound=true;
 				_studyDtPop.GetComponent<TweenPosition>().ResetToBeginning();
 				_studyDtPop.GetComponent<TweenPosition>().PlayForward();
@@ -1444,7 +1444,7 @@ public class ActionDetailMgr : MonoBehaviour {
 				_playDtPop.SetActive(false);
 				_studyDtPop.SetActive(false);
 				_cleanDtPop.SetActive(false);
-				GM.menuChk=0;
+				GM.menuChk=GM.MenuChk.None;
 				GamePlayMgr.tipStr="Tip1";
 				Invoke("TipTextOff",2f);
 			}
@@ -1455,7 +1455,7 @@ public class ActionDetailMgr : MonoBehaviour {
 	/// </summary>
 	public void CleanPopOpen(){
 		if(!actioningChk){
-			if(GM.menuChk==0||GM.menuChk==2||GM.menuChk==3||GM.menuChk==4||GM.menuChk==5||GM.menuChk==6||GM.menuChk==1||GM.menuChk==8||GM.menuChk==100){
+			if(GM.menuChk==GM.MenuChk.None||GM.menuChk==2||GM.menuChk==3||GM.menuChk==4||GM.menuChk==5||GM.menuChk==6||GM.menuChk==1||GM.menuChk==8||GM.menuChk==100){
 				EftSoundMgr.menuSound=true;
 				_cleanDtPop.GetComponent<TweenPosition>().ResetToBeginning();
 				_cleanDtPop.GetComponent<TweenPosition>().PlayForward();
@@ -1478,7 +1478,7 @@ public class ActionDetailMgr : MonoBehaviour {
 				_playDtPop.SetActive(false);
 				_studyDtPop.SetActive(false);
 				_cleanDtPop.SetActive(false);
-				GM.menuChk=0;
+				GM.menuChk=GM.MenuChk.None;
 				GamePlayMgr.tipStr="Tip1";
 				Invoke("TipTextOff",2f);
 			}
@@ -3795,7 +3795,7 @@ public class ActionDetailMgr : MonoBehaviour {
 		evtPoint_int=0;
 		evtPoint_gamsu=0;
 		// Back to the idle menu state, undoing the 16 set when the clock ran out.
-		GM.menuChk=0;
+		GM.menuChk=GM.MenuChk.None;
 
 		// Tested before data_Day is lowered at the end of this method, so it sees the day value
 		// that was current during the result.

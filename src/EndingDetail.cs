@@ -54,8 +54,8 @@ public class EndingDetail : MonoBehaviour {
         }
         _amountText.text = "엔딩 본 횟수: " + amountText;
 
-        // Escape only closes the popup while menuChk is 12; closing sets it back to 11.
-        if (Input.GetKeyDown(KeyCode.Escape) && GM.menuChk == 12)
+        // Escape only closes the popup while it is the open menu; closing goes back to the album.
+        if (Input.GetKeyDown(KeyCode.Escape) && GM.menuChk == GM.MenuChk.EndingDetailPop)
         {
             PopClose();
         }
@@ -64,7 +64,7 @@ public class EndingDetail : MonoBehaviour {
     public void PopClose()
     {
         _endDetailPop.SetActive(false);
-        GM.menuChk = 11;
+        GM.menuChk = GM.MenuChk.Album;
     }
 
     public void SaveCatImage()
