@@ -119,8 +119,8 @@ public class EventSetMgr : MonoBehaviour {
     }
 
     /// <summary>
-    /// The label is filled from the old key before the key becomes "Evt5", so the text shown is the
-    /// previous tip, not Evt5.
+    /// The label is filled from the old key before the key becomes "Evt5"; showing the object then
+    /// localizes it again, so the text shown is Evt5.
     /// </summary>
     void Tip2Start()
     {
